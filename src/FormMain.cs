@@ -118,6 +118,7 @@ namespace AllaRel
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show(ex.Message);
 
             }
@@ -144,6 +145,7 @@ namespace AllaRel
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show(ex.Message);
 
             }
@@ -170,6 +172,7 @@ namespace AllaRel
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show(ex.Message);
 
             }
@@ -195,6 +198,7 @@ namespace AllaRel
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show(ex.Message);
 
             }
@@ -209,7 +213,7 @@ namespace AllaRel
         private void FormMain_Load(object sender, System.EventArgs e)
         {
             Microsoft.Win32.RegistryKey RKey = Microsoft.Win32.Registry.CurrentUser;
-            RKey.CreateSubKey("AllaRelMain");
+            RKey.CreateSubKey("AllaRelMain").Close();
             RKey.SetValue("AllaRelMainHandle", this.Handle);
             RKey.Close();
 
