@@ -77,7 +77,7 @@ namespace AllaRel
         /// LinearGradientBrush throws on a zero-width or zero-height rectangle, which a minimized
         /// form can have, so painting is skipped then.
         /// </summary>
-        private void Form1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void FormMain_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             if (this.ClientRectangle.Width != 0)
             {
@@ -549,7 +549,7 @@ namespace AllaRel
             this.Text = "CNCSoft";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.Load += new System.EventHandler(this.FormMain_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Form1_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormMain_Paint);
             this.flowLayoutPanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
