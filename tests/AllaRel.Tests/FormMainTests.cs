@@ -44,7 +44,7 @@ namespace AllaRel.Tests
                 // Minimizing and restoring go through the window manager, which the test command starts.
                 form.WindowState = FormWindowState.Minimized;
                 Assert.True(WaitFor(() => form.WindowState == FormWindowState.Minimized), "minimized");
-                var restore = Message.Create(form.Handle, 0x8001, IntPtr.Zero, IntPtr.Zero);
+                var restore = Message.Create(form.Handle, (int)gMutex.Messages.WM_RESTOREME, IntPtr.Zero, IntPtr.Zero);
                 typeof(FormMain).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(form, new object[] { restore });
                 Assert.True(WaitFor(() => form.WindowState == FormWindowState.Normal), "restored");
